@@ -1,0 +1,638 @@
+using System;
+using System.Collections.ObjectModel;
+using System.Linq;
+
+namespace neispzsyncmanual.net48
+{
+  /// <summary>
+  /// Technology of a source: loaded from the district tables by LoadFromDB and written to the web
+  /// tables by InsertToDB, with its calculations, operations and the optional VOC, station, storage
+  /// and incinerator parts.
+  /// </summary>
+  public class Technologia
+  {
+    /// <summary>
+    /// Set by InsertToDB; the fee and insert code further down walk up through it to the source and
+    /// operator.
+    /// </summary>
+    public Zdroj parent;
+
+    public string CisloTech { get; set; }
+    public string Nazov { get; set; }
+    public ObservableCollection<TechVypocet> TechVypocty;
+    public ObservableCollection<TechOper> TechOperacie;
+    public TechVoc TechVoc;
+    public TechCStanica TechCStanica;
+    public TechDS TechDS;
+    public TechSpalovna TechSpalovna;
+    public short Pocet { get; set; }
+    public string CharTech { get; set; }
+    public string EmisChar { get; set; }
+    public string EmisZav { get; set; }
+    public double PrevHodiny { get; set; }
+    public bool JeVPrev { get; set; }
+    public string Poznamka { get; set; }
+    public string TypTech { get; set; }
+
+    // novy format (20.3.2017)
+    public string DatPrev { get; set; }
+    public string DatPov { get; set; } 
+
+    public string SkladLPG { get; set; }
+    
+    public string SkladCNG { get; set; }
+    public string SkladNafta { get; set; }
+
+    /// <summary>
+    /// Writes this technology and all its children. LoadFromDB must have run first, since it
+    /// creates every child collection and part that is read here.
+    /// </summary>
+    public void InsertToDB(OkresDBDataContext linq, Zdroj pZdroj)
+    {
+      // Must be set before the children are inserted, because they read year, CKU and PCZ through
+      // this link.
+      parent = pZdroj;
+
+      char c = 'N';
+      if (JeVPrev)
+        c = 'A';
+
+      // Flag columns hold a single char; an empty string is stored as a space. A null string
+      // throws here.
+      char cEmisZav = ' ';
+      if (EmisZav.Length > 0)
+        cEmisZav = EmisZav[0];
+
+      char cSkladNafta = ' ';
+      if (SkladNafta.Length > 0)
+        cSkladNafta = SkladNafta[0];
+
+      char cSkladLPG = ' ';
+      if (SkladLPG.Length > 0)
+        cSkladLPG = SkladLPG[0];
+
+      char cSkladCNG = ' ';
+      if (SkladCNG.Length > 0)
+        cSkladCNG = SkladCNG[0];
+
+      string sPozn = "";
+      // The note column takes at most 500 characters; longer notes are cut, e.g. 620 characters
+      // become the first 500.
+      if (Poznamka.Length > 500)
+        sPozn = Poznamka.Substring(0, 500);
+      else
+        sPozn = Poznamka;
+
+      // 15.7.2020 - spalovnu SP sa treba rozpoznat na SSO alebo SO (0 obrat, 0 objem, 0 teplota spalania interval, 0 zdrz doba)
+      // 24.7.2020 nastali komplikacie s validaciou NEIS pre UPGZS, preto sa vkladaju modelom S => SO, O => SSO
+      if ((TypTech == "SP") && (this.TechSpalovna != null))
+      {
+        // Inverse of the mapping in LoadFromDB (SO gives S, SSO gives O). If Druh is neither, the
+        // type stays SP.
+        if (this.TechSpalovna.Druh == "S")
+          this.TypTech = "SO";
+        if (this.TechSpalovna.Druh == "O")
+          this.TypTech = "SSO";        
+      }
+
+
+      web_technol tech = new web_technol
+      {
+        rok = parent.GetParent().Rok,
+        cku = parent.CKU,
+        pcz = parent.VARPCZ,
+        tech_id = this.CisloTech,
+        kat_id = 0,
+        nazov = Nazov,
+        mz = ' ',
+        p_tech = Pocet,
+        char_prev = CharTech,
+        emis_char = EmisChar,
+        emis_zav = cEmisZav,
+        prev_hodiny = PrevHodiny,
+        os_podm = 'N',
+        platny = 'A',
+        ou_pozn = sPozn,
+        prevadzka = c,
+        typ_technol = TypTech,
+        dat_prev = NeisDataExchange.ParseDateTime(DatPrev),
+        dat_pov = NeisDataExchange.ParseDateTime(DatPov),
+        sklad_nafta = cSkladNafta,
+        sklad_lpg = cSkladLPG,
+        sklad_cng = cSkladCNG
+      };
+      // Only queued; nothing reaches the database until the caller submits the context.
+      linq.web_technols.InsertOnSubmit(tech);
+
+      foreach (TechVypocet tv in this.TechVypocty)
+      {        
+        tv.InsertToDB(linq, this);
+      }
+      foreach (TechOper to in this.TechOperacie)
+      {        
+        to.InsertToDB(linq, this);
+      }
+      // Each optional part counts as present only when its key field is non-null; LoadFromDB
+      // leaves that field null when no row was found.
+      if (this.TechVoc.KodCinnosti != null)
+      {       
+        this.TechVoc.InsertToDB(linq, this);
+      }
+      if (this.TechCStanica.NadrzPlnenie != null)
+      {      
+        this.TechCStanica.InsertToDB(linq, this);
+      }
+      if (this.TechDS.NadrzPlnenie != null)
+      {      
+        this.TechDS.InsertToDB(linq, this);
+      }
+      if (this.TechSpalovna.Druh != null)
+      {      
+        this.TechSpalovna.InsertToDB(linq, this);
+      }
+    }
+
+
+    /// <summary>
+    /// Rebuilds every child collection and part from scratch, so a second call drops what was
+    /// loaded before. The type string must already be set, as the incinerator step trims it.
+    /// </summary>
+    public void LoadFromDB(OkresDBDataContext linq, int rok, string cku, string pcz)
+    {
+      var query1 = from tv in linq.tech_vypocets
+                   where tv.rok == rok && tv.cku == cku && tv.pcz == pcz && tv.tech_id == this.CisloTech
+                   select tv;
+      this.TechVypocty = new ObservableCollection<TechVypocet>();
+      TechVypocet vypocet;
+      foreach (var v in query1)
+      {
+        vypocet = new TechVypocet();
+        // ObjemPlynu is created first because the gas-volume fields below are written into it.
+        vypocet.ObjemPlynu = new ObjemPlynu(); // 9.11.2020 bol tu bug
+        vypocet.VypPor = v.vyp_por;        
+        vypocet.CisloMV = v.komin_id;
+        vypocet.Popis = v.popis;
+        // The state column is padded; trimming keeps comparisons on this value from depending on
+        // trailing spaces.
+        vypocet.CharPrevStav = v.prev_stav.TrimEnd();
+        vypocet.SposZist = v.spos_zist;
+        vypocet.VzorecTech = v.vz_emis.ToString();
+        vypocet.MerVel = Globals.toStr(v.mer_vel);
+        vypocet.MJMerVel = Globals.toStr(v.mj_mer_vel);
+        vypocet.DruhVztVel = Globals.toStr(v.druh_vztvel);
+        vypocet.MnozstvoVztVel = Globals.toDbl(v.mn_vztvel);
+        vypocet.MJVztVel = Globals.toStr(v.mj_vztvel);
+        // A missing gas formula becomes an empty string, which InsertToDB turns back into 0 via
+        // TryParse.
+        vypocet.ObjemPlynu.VzorecPlyn = "";
+        if (v.vz_plyn.HasValue)
+          vypocet.ObjemPlynu.VzorecPlyn = v.vz_plyn.ToString();
+        vypocet.ObjemPlynu.PlynMerVel = Globals.toStr(v.vzp_mervel);
+        vypocet.ObjemPlynu.PlynMerVelMn = Globals.toDbl(v.vzp_mnmer);
+        vypocet.ObjemPlynu.PlynMerVelMJ = Globals.toStr(v.vzp_mjmer);
+        vypocet.ObjemPlynu.PlynVztVel = Globals.toStr(v.vzp_vztvel);
+        vypocet.ObjemPlynu.PlynVztVelMn = Globals.toDbl(v.vzp_mnvzt);
+        vypocet.ObjemPlynu.PlynVztVelMJ = Globals.toStr(v.vzp_mjvzt);        
+        vypocet.LoadFromDB(linq, rok, cku, pcz, this.CisloTech);
+        this.TechVypocty.Add(vypocet);
+      }
+
+      var query2 = from to in linq.tech_opers
+                   where to.rok == rok && to.cku == cku && to.pcz == pcz && to.tech_id == this.CisloTech
+                   select to;
+      this.TechOperacie = new ObservableCollection<TechOper>();
+      TechOper oper;
+      foreach (var o in query2)
+      {        
+        oper = new TechOper();
+        oper.IdPor = o.id_por;
+        oper.Nazov = o.nazov;
+        this.TechOperacie.Add(oper);
+      }
+
+      var query3 = from vo in linq.voc_jedns
+                   where vo.rok == rok && vo.cku == cku && vo.pcz == pcz && vo.tech_id == this.CisloTech
+                   select vo;
+      // Always created, even with no matching row, so InsertToDB can check KodCinnosti without a
+      // null test. With several rows, the last one read wins.
+      this.TechVoc = new TechVoc();
+      foreach (var v in query3)
+      {       
+        this.TechVoc.KodCinnosti = v.kod_cin;
+        this.TechVoc.MenKapacita = Globals.toDbl(v.prah_spotreba);
+        this.TechVoc.RedPlan = v.red_plan.ToString();
+        this.TechVoc.Vynimka_1 = v.vynimka_1.ToString();
+        this.TechVoc.Vynimka_2 = v.vynimka_2.ToString();
+        this.TechVoc.Vynimka_3 = v.vynimka_3.ToString();
+        this.TechVoc.Zalozenie = v.zalozenie.ToString();
+        this.TechVoc.IdLimit = Globals.toShrt(v.id_limit);
+      }
+
+      var query4 = from tc in linq.tech_cstanicas
+                   where tc.rok == rok && tc.cku == cku && tc.pcz == pcz && tc.tech_id == this.CisloTech
+                   select tc;
+      this.TechCStanica = new TechCStanica();
+      foreach (var t in query4)
+      {      
+        // Nullable recirculation flags become empty strings rather than the text of a null.
+        this.TechCStanica.Recirk1 = "";
+        if (t.recirk_1.HasValue)
+          this.TechCStanica.Recirk1 = t.recirk_1.ToString();
+        this.TechCStanica.Recirk2 = "";
+        if (t.recirk_2.HasValue)
+          this.TechCStanica.Recirk2 = t.recirk_2.ToString();
+        this.TechCStanica.TypNadrUmiest = t.typn_umiest;
+        this.TechCStanica.NadrzPlnenie = t.nadrz_plnenie;
+        this.TechCStanica.NadrzObjem = Globals.toDbl(t.nadrz_objem);
+      }
+
+      var query5 = from td in linq.tech_ds
+                   where td.rok == rok && td.cku == cku && td.pcz == pcz && td.tech_id == this.CisloTech
+                   select td;
+      this.TechDS = new TechDS();
+      foreach (var t in query5)
+      {      
+        this.TechDS.Objem = t.objem;
+        this.TechDS.Obrat = t.obrat;
+        this.TechDS.TypNadrUmiest = t.typn_umiest;
+        this.TechDS.TypNadrStrecha = t.typn_strecha;
+        this.TechDS.NadrzPlnenie = t.nadrz_plnenie;
+        this.TechDS.Rekuperacia = "";
+        if (t.rekuperacia.HasValue)
+          this.TechDS.Rekuperacia = t.rekuperacia.ToString();
+        this.TechDS.Odlucovanie = "";
+        if (t.odlucovanie.HasValue)
+          this.TechDS.Odlucovanie = t.odlucovanie.ToString();
+        this.TechDS.TypZar = "";
+        if (t.typ_zar.HasValue)
+          this.TechDS.TypZar = t.typ_zar.ToString();
+      }
+
+      var query6 = from ts in linq.tech_spalovnas
+                   where ts.rok == rok && ts.cku == cku && ts.pcz == pcz && ts.tech_id == this.CisloTech
+                   select ts;
+      // Druh is set only inside the loop, so with no row it stays null and InsertToDB skips the
+      // incinerator.
+      this.TechSpalovna = new TechSpalovna();
+      foreach (var ts in query6)
+      {        
+        this.TechSpalovna.SposobSpal = ts.sp_spal;
+        this.TechSpalovna.TeplotaSpal = Globals.toDbl(ts.teplota);
+        this.TechSpalovna.ZdrznaDoba = Globals.toDbl(ts.zdr_doba);
+        this.TechSpalovna.Vynimka1 = ts.vynimka_1.ToString();
+        this.TechSpalovna.Vynimka2 = ts.vynimka_2.ToString();
+        this.TechSpalovna.Vynimka3 = ts.vynimka_3.ToString();
+        this.TechSpalovna.VynimkaEL = ts.el_vynimka.ToString();
+        this.TechSpalovna.UplEL = ts.upl_el;
+        this.TechSpalovna.VyuzTepla = ts.spal_teplo.ToString();
+        this.TechSpalovna.VyuzTeplaPerc = Globals.toDbl(ts.spal_teplo_perc);
+        this.TechSpalovna.UcelPouzTepla = ts.spal_ucel;
+        this.TechSpalovna.ObsahCl2 = ts.obs_cl2.ToString();
+        // Reverse of the insert mapping: SO is type S, SSO is type O.
+        if (this.TypTech.Trim() == "SO")
+          this.TechSpalovna.Druh = "S";
+        if (this.TypTech.Trim() == "SSO")
+          this.TechSpalovna.Druh = "O";
+        this.TechSpalovna.LoadFromDB(linq, rok, cku, pcz, this.CisloTech);
+      }
+    }
+
+    /// <summary>
+    /// Total fee of this technology as the sum over its calculations; 0 when it has none.
+    /// </summary>
+    public double GetCelkovyPoplatok(OkresDBDataContext linq)
+    {
+      double poplatok = 0;
+      foreach (TechVypocet tv in this.TechVypocty)
+      {        
+        poplatok += tv.GetCelkovyPoplatok(linq);
+      }
+      return poplatok;
+    }
+
+
+    /// <summary>
+    /// Sums yearly emissions of one pollutant code over all calculations; the code must match
+    /// exactly.
+    /// </summary>
+    public decimal GetEmisieZL(string ZL)
+    {
+      decimal EmisiaZL = default(decimal);
+      foreach (TechVypocet tv in this.TechVypocty)
+      {        
+        EmisiaZL += tv.GetEmisieZL(ZL);
+      }
+      return EmisiaZL;
+    }
+
+    public decimal GetEmisieTrieda(OkresDBDataContext linq, string trieda)
+    {
+      decimal EmisiaZL = default(decimal);
+      foreach (TechVypocet tv in this.TechVypocty)
+      {       
+        EmisiaZL += tv.GetEmisieTrieda(linq, trieda);
+      }
+      return EmisiaZL;
+    }
+  }
+
+  /// <summary>
+  /// One emission calculation of a technology, with its emissions and optional tank, ammonia and
+  /// VOC parts.
+  /// </summary>
+  public class TechVypocet
+  {
+    public Technologia parent;
+
+    public int VypPor;
+    public string Popis;
+    public short CisloMV;
+    public string CharPrevStav;
+    public string SposZist;
+    public string VzorecTech;
+    public string MerVel;
+    public string MJMerVel;
+    public string DruhVztVel;
+    public double MnozstvoVztVel;
+    public string MJVztVel;
+    public ObservableCollection<TechEmisia> TechEmisie;
+    public NadrzVypocet NadrzVypocet;
+    public AmoniakVypocet AmoniakVypocet;
+    public VocVypocet VocVypocet;
+    public ObjemPlynu ObjemPlynu;
+
+    public void InsertToDB(OkresDBDataContext linq, Technologia pTech)
+    {
+      this.parent = pTech;      
+
+      // A formula that is empty or not a valid short is stored as 0.
+      short s1 = 0;
+      Int16.TryParse(this.VzorecTech, out s1);
+      short s2 = 0;
+      Int16.TryParse(this.ObjemPlynu.VzorecPlyn, out s2);
+      web_tech_vypocet tv = new web_tech_vypocet
+      {
+        rok = parent.parent.GetParent().Rok,
+        cku = parent.parent.CKU,
+        pcz = parent.parent.VARPCZ,
+        tech_id = parent.CisloTech,
+        vyp_por = this.VypPor,
+        komin_id = this.CisloMV,
+        popis = this.Popis,
+        prev_stav = this.CharPrevStav,
+        spos_zist = this.SposZist,
+        vz_emis = s1,
+        mer_vel = this.MerVel,
+        mj_mer_vel = this.MJMerVel,
+        druh_vztvel = this.DruhVztVel,
+        mn_vztvel = this.MnozstvoVztVel,
+        mj_vztvel = this.MJVztVel,
+        vz_plyn = s2,
+        vzp_mervel = this.ObjemPlynu.PlynMerVel,
+        vzp_mnmer = this.ObjemPlynu.PlynMerVelMn,
+        vzp_mjmer = this.ObjemPlynu.PlynMerVelMJ,
+        vzp_vztvel = this.ObjemPlynu.PlynVztVel,
+        vzp_mnvzt = this.ObjemPlynu.PlynVztVelMn,
+        vzp_mjvzt = this.ObjemPlynu.PlynVztVelMJ,
+        platny = 'A'
+      };
+      linq.web_tech_vypocets.InsertOnSubmit(tv);
+
+      int id = 0;
+      // Emission order numbers start at 1 and follow the list order, which LoadFromDB sorts by
+      // id_por.
+      id = 1;
+      foreach (TechEmisia em in this.TechEmisie)
+      {        
+        em.InsertToDB(linq, this, id);
+        id++;
+      }
+      if (this.NadrzVypocet.KodZL != null)
+      {        
+        this.NadrzVypocet.InsertToDB(linq,this);
+      }
+      if (this.AmoniakVypocet.Druh != null)
+      {      
+        this.AmoniakVypocet.InsertToDB(linq, this);
+      }
+      if (this.VocVypocet.Bilancia != null)
+      {      
+        this.VocVypocet.InsertToDB(linq, this);
+      }
+    }
+
+    public void LoadFromDB(OkresDBDataContext linq, int rok, string cku, string pcz, string tech_id)
+    {
+      // Sorted by id_por so renumbering on insert keeps the same order.
+      var query1 = from tem in linq.tech_emisies
+                   where tem.rok == rok && tem.cku == cku && tem.pcz == pcz && tem.tech_id == tech_id &&
+                   tem.vyp_por == this.VypPor
+                   orderby tem.id_por
+                   select tem;
+      this.TechEmisie = new ObservableCollection<TechEmisia>();
+      TechEmisia emisia;
+      foreach (var tem in query1)
+      {
+        emisia = new TechEmisia();
+        // The pollutant id is turned into its code from the code list; an unknown id gives an
+        // empty code, which InsertToDB later rejects.
+        var z = linq.c_zls.Where(zl => zl.zl_id == tem.zl_id).FirstOrDefault();
+        emisia.KodZL = "";
+        if (z != null)
+          emisia.KodZL = z.zl_kod; // nacitana z ciselnika
+        emisia.HodnMerVel = default(decimal);
+        if (tem.mn_mer_vel.HasValue)
+          emisia.HodnMerVel = tem.mn_mer_vel.Value;
+        emisia.ObsahZL = Globals.toDbl(tem.param);
+        emisia.Odluc = Globals.toDbl(tem.vysl_odluc);
+        emisia.Emisia = default(decimal);
+        if (tem.em_rok.HasValue)
+          emisia.Emisia = tem.em_rok.Value;
+        emisia.PoplRezim = "";
+        if (tem.popl_rezim.HasValue)
+          emisia.PoplRezim = tem.popl_rezim.ToString();
+        emisia.OdchEL = tem.odch_el.ToString();
+        emisia.Spopl = tem.spopl.ToString();
+        this.TechEmisie.Add(emisia);
+      }
+
+      var query2 = from nav in linq.nadrz_vypocets
+                   where nav.rok == rok && nav.cku == cku && nav.pcz == pcz && nav.tech_id == tech_id &&
+                   nav.vyp_por == this.VypPor
+                   select nav;
+      this.NadrzVypocet = new NadrzVypocet();
+      foreach (var nav in query2)
+      {       
+        var z = linq.c_zls.Where(zl => zl.zl_id == nav.zl_id).FirstOrDefault();
+        this.NadrzVypocet.KodZL = "";
+        if (z != null)
+          this.NadrzVypocet.KodZL = z.zl_kod; // nacitana z ciselnika
+        this.NadrzVypocet.Mmolhmot = Globals.toDbl(nav.M_mol_hmot);
+        this.NadrzVypocet.Ptlak = Globals.toDbl(nav.P_tlak);
+        this.NadrzVypocet.Tsteplota = Globals.toDbl(nav.Ts_teplota);
+        this.NadrzVypocet.Kcfaktprod = Globals.toDbl(nav.Kc_fakt_prod);
+        this.NadrzVypocet.Nobr = Globals.toDbl(nav.N_obr);
+        this.NadrzVypocet.TypNadrz = nav.typ_nadrz.ToString();
+        this.NadrzVypocet.Dpriemer = Globals.toDbl(nav.D_priemer);
+        this.NadrzVypocet.Ldlzka = Globals.toDbl(nav.L_dlzka);
+        this.NadrzVypocet.Hvyska = Globals.toDbl(nav.H_vyska);
+        this.NadrzVypocet.Vkapacita = nav.V_kapacita;
+        this.NadrzVypocet.DTroztepl = Globals.toDbl(nav.dT_roz_tepl);
+        this.NadrzVypocet.NaterStrecha = nav.nater_strecha.ToString();
+        this.NadrzVypocet.NaterPlast = nav.nater_plast.ToString();
+        this.NadrzVypocet.StavNater = Globals.toChr(nav.stav_nater).ToString();
+      }
+
+      var query3 = from amv in linq.amoniak_vypocets
+                   where amv.rok == rok && amv.cku == cku && amv.pcz == pcz && amv.tech_id == tech_id &&
+                   amv.vyp_por == this.VypPor
+                   select amv;
+      this.AmoniakVypocet = new AmoniakVypocet();
+      foreach (var amv in query3)
+      {        
+        this.AmoniakVypocet.Druh = amv.druh.ToString();
+        this.AmoniakVypocet.Pocet = amv.pocet;
+        this.AmoniakVypocet.PocetTurnusov = Globals.toDbl(amv.pocet_turnusov);
+        this.AmoniakVypocet.Biotech = amv.biotech.ToString();
+        this.AmoniakVypocet.Znizenie = Globals.toDbl(amv.znizenie);
+        this.AmoniakVypocet.Podiel = Globals.toDbl(amv.podiel);
+        this.AmoniakVypocet.PaseniePodiel = Globals.toDbl(amv.pasenie_podiel);
+        this.AmoniakVypocet.Poznamka = amv.poznamka;
+        this.AmoniakVypocet.Efust = Globals.toDbl(amv.efust);
+        this.AmoniakVypocet.Efskl = Globals.toDbl(amv.efskl);
+        this.AmoniakVypocet.Efapl = Globals.toDbl(amv.efapl);
+        this.AmoniakVypocet.Efpas = Globals.toDbl(amv.efpas);
+      }
+
+      var query4 = from amv in linq.amoniak_vypocet_dets
+                   where amv.rok == rok && amv.cku == cku && amv.pcz == pcz && amv.tech_id == tech_id &&
+                   amv.vyp_por == this.VypPor
+                   select amv;
+      // Details are added to the Detaily list of the object created just above; its construction
+      // is outside this file.
+      foreach (var amvd in query4)
+      {
+        AmoniakVypocetDet detail = new AmoniakVypocetDet();
+        detail.TypCinnosti = amvd.typ_cinnosti;
+        detail.Sposob = amvd.sposob.ToString();
+        detail.TechZnizovania = amvd.znizenie.ToString();
+        detail.Znizenie = amvd.zn_hodn;
+        detail.Podiel = amvd.podiel;
+        this.AmoniakVypocet.Detaily.Add(detail);
+      }
+
+      var query5 = from vov in linq.voc_vypocets
+                   where vov.rok == rok && vov.cku == cku && vov.pcz == pcz && vov.tech_id == tech_id &&
+                   vov.vyp_por == this.VypPor
+                   select vov;
+      this.VocVypocet = new VocVypocet();
+      foreach (var vov in query5)
+      {
+        this.VocVypocet.Mn3a = Globals.toDbl(vov.mn_3a);
+        this.VocVypocet.Mn3b = Globals.toDbl(vov.mn_3b);
+        this.VocVypocet.Mn3c = Globals.toDbl(vov.mn_3c);
+        this.VocVypocet.CelkEmis = Globals.toDbl(vov.celk_emis);
+        this.VocVypocet.FEmis = Globals.toDbl(vov.f_emis);
+        this.VocVypocet.OEmis = Globals.toDbl(vov.o_emis);
+        this.VocVypocet.Bilancia = vov.bilancia.ToString();
+        this.VocVypocet.EmDoT4 = vov.em_do_t4.ToString();
+        this.VocVypocet.EmDoT4Fug = vov.em_do_t4_fug.ToString();
+        this.VocVypocet.LoadFromDB(linq, rok, cku, pcz, tech_id, this.VypPor);
+      }
+    }
+
+    public double GetCelkovyPoplatok(OkresDBDataContext linq)
+    {
+      double poplatok = 0;
+      foreach (TechEmisia te in this.TechEmisie)
+      {
+        poplatok += te.GetPoplatok(linq);
+      }
+      return poplatok;
+    }
+
+    public decimal GetEmisieZL(string ZL)
+    {
+      decimal EmisiaZL = default(decimal);
+      foreach (TechEmisia te in this.TechEmisie)
+      {
+        if (te.KodZL == ZL)
+          EmisiaZL += te.Emisia;
+      }
+      return EmisiaZL;
+    }
+
+    /// <summary>
+    /// Each emission is matched to a class through the code list, which means one lookup per
+    /// emission.
+    /// </summary>
+    public decimal GetEmisieTrieda(OkresDBDataContext linq, string trieda)
+    {
+      decimal EmisiaZL = default(decimal);
+      foreach (TechEmisia te in this.TechEmisie)
+      {        
+        if (Popl.GetZLTrieda(linq, te.KodZL) == trieda)
+          EmisiaZL += te.Emisia;
+      }
+      return EmisiaZL;
+    }
+  }
+
+
+  /// <summary>
+  /// A single pollutant emission of a technology calculation.
+  /// </summary>
+  public class TechEmisia : CiastkovaEmisia
+  {
+    public TechVypocet parent;
+
+    public double GetPoplatok(OkresDBDataContext linq)
+    {
+      // The parent is set only by InsertToDB, so before that it is null and the fee comes out as
+      // 0.
+      return this.GetPoplatok(linq, this.parent);     
+    }
+
+    public void InsertToDB(OkresDBDataContext linq, TechVypocet pTechV, int por)
+    {
+      this.parent = pTechV;
+
+      char c1 = ' ';
+      if (this.PoplRezim.Length > 0)
+        c1 = this.PoplRezim[0];
+      char c2 = ' ';
+      if (this.OdchEL.Length > 0)
+        c2 = this.OdchEL[0];
+      char c3 = ' ';
+      if (this.Spopl.Length > 0)
+        c3 = this.Spopl[0];
+
+      // Each pollutant code must exist in the code list; otherwise the whole insert fails with an
+      // exception.
+      c_zl zl = linq.c_zls.Where(cz => cz.zl_kod == this.KodZL).FirstOrDefault();
+      if (zl == null)
+        throw new Exception("TechEmisia.InsertToDB() - chýba identifikátor znečisťujúcej látky " + this.KodZL + " .");
+
+      web_tech_emisie temis = new web_tech_emisie
+      {
+        rok = parent.parent.parent.GetParent().Rok,
+        cku = parent.parent.parent.CKU,
+        pcz = parent.parent.parent.VARPCZ,
+        tech_id = parent.parent.CisloTech,
+        vyp_por = this.parent.VypPor,
+        id_por = por,
+        zl_id = zl.zl_id,
+        mn_mer_vel = this.HodnMerVel,
+        param = this.ObsahZL,
+        vysl_odluc = this.Odluc,
+        em_rok = this.Emisia,
+        popl_rezim = c1,
+        odch_el = c2,
+        spopl = c3,
+        platny = 'A'
+      };
+      linq.web_tech_emisies.InsertOnSubmit(temis);
+    }
+
+  }
+}
