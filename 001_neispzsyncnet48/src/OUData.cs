@@ -58,6 +58,7 @@ namespace neispzsync.net48
                     prev_ou = new Prevadzkovatel();
 
                     prev_ou.Rok = prev.rok;
+                    prev_ou.Predany = predany.ToString();
                     prev_ou.ICO = prev.ICO;
 
                     prev_ou.CryptedICO = Encrypt(prev.ICO);

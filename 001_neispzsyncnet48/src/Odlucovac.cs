@@ -226,7 +226,7 @@ namespace neispzsync.net48
         /// Uses the connection string from the application settings.
         /// </summary>
         public OkresDBDataContext() :
-                base(global::neispzsync.net48.Properties.Settings.Default.neisbu_102ConnectionString, mappingSource)
+                base(global::neispzsyncmanual.net48.Properties.Settings.Default.neisbu_102ConnectionString, mappingSource)
         {
         }
 
@@ -1162,27 +1162,27 @@ return this.GetTable<web_Prevadzkovatel>();
 }
 }
 
-public System.Data.Linq.Table<c_komp_koef> c_komp_koefs
+public System.Data.Linq.Table<c_komp_koefs> c_komp_koefs
 {
 get
 {
-return this.GetTable<c_komp_koef>();
+return this.GetTable<c_komp_koefs>();
 }
 }
 
-public System.Data.Linq.Table<c_zl_poplatok_new> c_zl_poplatok_news
+public System.Data.Linq.Table<c_zl_poplatok_news> c_zl_poplatok_news
 {
 get
 {
-return this.GetTable<c_zl_poplatok_new>();
+return this.GetTable<c_zl_poplatok_news>();
 }
 }
 
-public System.Data.Linq.Table<c_z_palivo> c_z_palivos
+public System.Data.Linq.Table<c_z_palivos> c_z_palivos
 {
 get
 {
-return this.GetTable<c_z_palivo>();
+return this.GetTable<c_z_palivos>();
 }
 }
 

@@ -1,4 +1,3 @@
-using neispzsyncmanual.localhost;
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;

@@ -175,7 +175,7 @@ namespace neispzsyncmanual.net48
             }
 
             // Ordered by id_por, so the numbering from 1 on insert follows the stored sequence.
-            IOrderedQueryable<ap_emisie> ap_emisie =
+            IOrderedQueryable<ap_emisie> ap_emisies =
                 from ap_emisie in linq.ap_emisies
                 where ap_emisie.rok == rok && ap_emisie.cku == cku && ap_emisie.pcz == pcz && ap_emisie.apr_id == apr_id && ap_emisie.vyp_por == VypPor
                 orderby ap_emisie.id_por
@@ -183,7 +183,7 @@ namespace neispzsyncmanual.net48
                 
             this.SJEmisie = new List<SJEmisia>();
 
-            foreach (ap_emisie sjem in ap_emisie)
+            foreach (ap_emisie sjem in ap_emisies)
             {
                 SJEmisia sjEm = new SJEmisia();
 

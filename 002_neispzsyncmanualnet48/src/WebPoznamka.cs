@@ -1,4 +1,3 @@
-using neispzsyncmanual.localhost;
 using System;
 
 namespace neispzsyncmanual.net48

@@ -48,5 +48,15 @@ namespace neispzsyncmanual.net48.Properties {
                 return ((string)(this["HlavnaVstup"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=.;Initial Catalog=neisbu_102;Integrated Security=True")]
+        public string neisbu_102ConnectionString {
+            get {
+                return ((string)(this["neisbu_102ConnectionString"]));
+            }
+        }
     }
 }
