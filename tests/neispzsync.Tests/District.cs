@@ -86,6 +86,21 @@ namespace neispzsync.Tests
             return new NeisDataExchange();
         }
 
+        /// <summary>
+        /// The built programs copied to a folder of their own, with the ini beside them.
+        /// </summary>
+        public string InstallPrograms(string extraIni = "")
+        {
+            string app = Path.Combine(Root, "app");
+            Directory.CreateDirectory(app);
+            foreach (string file in Directory.GetFiles(Bin).Where(f => f.EndsWith(".exe") || f.EndsWith(".dll") || f.EndsWith(".config")))
+            {
+                File.Copy(file, Path.Combine(app, Path.GetFileName(file)));
+            }
+            File.WriteAllText(Path.Combine(app, "neispzsync.ini"), Ini(extraIni));
+            return app;
+        }
+
         public OkresDBDataContext Context()
         {
             return new OkresDBDataContext(new StandInConnection { ConnectionString = "Data Source=" + DbFolder + ";Initial Catalog=neisbu_102" });
