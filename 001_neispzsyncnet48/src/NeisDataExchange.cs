@@ -309,8 +309,9 @@ namespace neispzsync.net48
             {
                 ip = Dns.GetHostAddresses(hostname).FirstOrDefault(a => a.AddressFamily == AddressFamily.InterNetwork);
             }
-            catch (SocketException)
+            catch (SocketException e)
             {
+                LogToFile("IP adresa pocitaca " + hostname + " sa nenasla: " + e.Message);
             }
             Assembly exe = Assembly.GetEntryAssembly() ?? typeof(NeisDataExchange).Assembly;
             return new MetaDataSync

@@ -14,6 +14,7 @@ namespace SqlServerStandIn
                 Console.Error.WriteLine("usage: mono SqlServerStandIn.exe create FOLDER NAME");
                 return 2;
             }
+            System.IO.Directory.CreateDirectory(args[1]);
             StandInConnection connection = new StandInConnection { ConnectionString = "Data Source=" + System.IO.Path.GetFullPath(args[1]) + ";Initial Catalog=" + args[2] };
             using (OkresDBDataContext linq = new OkresDBDataContext(connection))
             {
