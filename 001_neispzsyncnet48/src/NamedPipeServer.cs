@@ -50,47 +50,54 @@ namespace neispzsync.net48
 				{
 					// Clients are served one at a time, and each connection carries one request.
 					namedPipeServerStream.WaitForConnection();
-					string text = string.Empty;
-					byte[] array = new byte[1024];
-					int num;
-					do
+					try
 					{
-						num = 1024;
-						namedPipeServerStream.Read(array, 0, num);
-						// The whole buffer is decoded and trailing NULs trimmed. This relies on
-						// the buffer starting zeroed and the request fitting in one read.
-						text += Encoding.Unicode.GetString(array).TrimEnd('\0');
-					}
-					while (!namedPipeServerStream.IsMessageComplete);
-					// While automatic sync is active the reply is "1" and nothing is blocked.
-					// Otherwise manualSynchronizing is set to 1, which blocks automatic sync until
-					// a "FINISHED" request arrives.
-					if (text == "GETSTATUS")
-					{
-						if (Program.IsActive == 1)
+						string text = string.Empty;
+						byte[] array = new byte[1024];
+						int num;
+						do
 						{
-							text = "1\0";
-							NeisDataExchange.LogToFile("neispzsyncmanual.exe vyziadal stav automatickej synchronizacie - automaticka synchronizacia je aktivna.");
+							num = 1024;
+							namedPipeServerStream.Read(array, 0, num);
+							// The whole buffer is decoded and trailing NULs trimmed. This relies on
+							// the buffer starting zeroed and the request fitting in one read.
+							text += Encoding.Unicode.GetString(array).TrimEnd('\0');
 						}
-						else
+						while (!namedPipeServerStream.IsMessageComplete);
+						// While automatic sync is active the reply is "1" and nothing is blocked.
+						// Otherwise manualSynchronizing is set to 1, which blocks automatic sync until
+						// a "FINISHED" request arrives.
+						if (text == "GETSTATUS")
 						{
-							Interlocked.Exchange(ref Program.manualSynchronizing, 1);
-							text = "0\0";
-							NeisDataExchange.LogToFile("neispzsyncmanual.exe vyziadal stav automatickej synchronizacie - automaticka synchronizacia bola zablokovana.");
+							if (Program.IsActive == 1)
+							{
+								text = "1\0";
+								NeisDataExchange.LogToFile("neispzsyncmanual.exe vyziadal stav automatickej synchronizacie - automaticka synchronizacia je aktivna.");
+							}
+							else
+							{
+								Interlocked.Exchange(ref Program.manualSynchronizing, 1);
+								text = "0\0";
+								NeisDataExchange.LogToFile("neispzsyncmanual.exe vyziadal stav automatickej synchronizacie - automaticka synchronizacia bola zablokovana.");
+							}
+							byte[] bytes = Encoding.Unicode.GetBytes(text);
+							namedPipeServerStream.Write(bytes, 0, bytes.Length);
+							namedPipeServerStream.Flush();
+							// Waits until the client has read the reply before disconnecting, so the
+							// answer is not lost.
+							namedPipeServerStream.WaitForPipeDrain();
 						}
-						byte[] bytes = Encoding.Unicode.GetBytes(text);
-						namedPipeServerStream.Write(bytes, 0, bytes.Length);
-						namedPipeServerStream.Flush();
-						// Waits until the client has read the reply before disconnecting, so the
-						// answer is not lost.
-						namedPipeServerStream.WaitForPipeDrain();
+						// text was overwritten by the reply above, so a GETSTATUS request never
+						// reaches this branch.
+						if (text == "FINISHED")
+						{
+							Interlocked.Exchange(ref Program.manualSynchronizing, 0);
+							NeisDataExchange.LogToFile("neispzsyncmanual.exe ukoncil synchronizaciu - automaticka synchronizacia bola odblokovana.");
+						}
 					}
-					// text was overwritten by the reply above, so a GETSTATUS request never
-					// reaches this branch.
-					if (text == "FINISHED")
+					catch (IOException ioEx)
 					{
-						Interlocked.Exchange(ref Program.manualSynchronizing, 0);
-						NeisDataExchange.LogToFile("neispzsyncmanual.exe ukoncil synchronizaciu - automaticka synchronizacia bola odblokovana.");
+						NeisDataExchange.LogToFile("Chyba spojenia named pipe servera:" + ioEx.Message);
 					}
 					namedPipeServerStream.Disconnect();
 				}
@@ -101,7 +108,7 @@ namespace neispzsync.net48
 			}
 			finally
 			{
-				// Any failure ends the loop for good. No new pipe is created afterwards.
+				// Any failure other than a client I/O error ends the loop for good. No new pipe is created afterwards.
 				if (namedPipeServerStream != null)
 				{
 					if (namedPipeServerStream.IsConnected)
