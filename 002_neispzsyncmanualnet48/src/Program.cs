@@ -72,7 +72,14 @@ namespace neispzsyncmanual.net48
                 if (messageFromServer == "0")
                 {
                     NeisDataExchange.LogToFile("Synchronizačný modul nie je aktívny, spustí sa manuálna synchronizácia.", true, false);
-                    doTheJob(param);
+                    try
+                    {
+                        doTheJob(param);
+                    }
+                    catch (Exception jobEx)
+                    {
+                        NeisDataExchange.LogToFile($"Chyba: " + jobEx.Message, true, false);
+                    }
 
                     synchroRobena = true;
 
@@ -101,8 +108,8 @@ namespace neispzsyncmanual.net48
             {
                 NeisDataExchange.LogToFile($"Chyba: " + e.Message, true, false);
 
-                // synchroRobena is set only after doTheJob returns. A failure while connecting for
-                // or sending FINISHED therefore does not start a second run.
+                // synchroRobena is set once doTheJob has run, also when it failed. A failure while
+                // connecting for or sending FINISHED therefore does not start a second run.
                 if (!synchroRobena)
                 {
                     NeisDataExchange.LogToFile($"Synchronizačný modul pravdepodobne nebeží, spustí sa maunálna synchronizácia.", true, false);
