@@ -189,7 +189,7 @@ namespace neispzsyncmanual.net48
 
                 // An unknown pollutant id leaves KodZL empty, and such rows then match no code in
                 // GetEmisieZL.
-                c_zl zl = linq.c_zls.Where<c_zl>(zl => zl.zl_id == sjem.zl_id).FirstOrDefault();
+                c_zl zl = linq.c_zls.Where<c_zl>(z => z.zl_id == sjem.zl_id).FirstOrDefault();
                 sjEm.KodZL = "";
                 if (zl != null)
                     sjEm.KodZL = zl.zl_kod;
@@ -263,7 +263,7 @@ namespace neispzsyncmanual.net48
             {
                 SJEmisia sjEm = new SJEmisia();
 
-                c_zl zl = linq.c_zls.Where<c_zl>(zl => zl.zl_id == sjem.zl_id).FirstOrDefault();
+                c_zl zl = linq.c_zls.Where<c_zl>(z => z.zl_id == sjem.zl_id).FirstOrDefault();
                 sjEm.KodZL = "";
                 if (zl != null)
                     sjEm.KodZL = zl.zl_kod;
