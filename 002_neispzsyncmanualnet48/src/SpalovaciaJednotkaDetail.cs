@@ -39,7 +39,7 @@ namespace neispzsyncmanual.net48
 
         /// <summary>
         /// Holds the comma-separated fuel list. It stays null when palivo_el was empty on load, and
-        /// InsertToDB then throws on the foreach.
+        /// InsertToDB then saves an empty palivo_el.
         /// </summary>
         public List<TypPalivaEL> TypyPalivEL;
 
@@ -64,7 +64,7 @@ namespace neispzsyncmanual.net48
 
             // The list is joined back with commas and no empty entries, so "A,,B" loaded earlier
             // is saved as "A,B".
-            foreach (TypPalivaEL typPalEl in TypyPalivEL)
+            foreach (TypPalivaEL typPalEl in TypyPalivEL ?? new List<TypPalivaEL>())
             {
                 if (pal_el != "")
                     pal_el += ",";
