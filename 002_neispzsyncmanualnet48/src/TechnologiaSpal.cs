@@ -109,8 +109,9 @@ namespace neispzsyncmanual.net48
                 // Fuel list is comma separated; empty pieces are skipped but IdPor keeps the split
                 // index, so "a,,b" gives IdPor 0 and 2.
                 string palivoEl = detail.palivo_el;
-                // An empty column leaves TypyPalivEL null, and InsertToDB would then throw when
-                // iterating it.
+                // An empty column leaves TypyPalivEL as an empty list, which InsertToDB saves as an
+                // empty column.
+                detailLocal.TypyPalivEL = new List<TypPalivaEL>();
                 if (palivoEl != string.Empty)
                 {
                     string[] palivoEl_lst = palivoEl.Split(',');
