@@ -110,10 +110,10 @@ namespace neispzsyncmanual.net48
                 limLocal.Vynimka = lim.el_vynimka.ToString();
                 limLocal.TypZl = lim.typ_zl;
                 limLocal.ZlSkupId = lim.zl_skup_id;
-                // Value, deadline and reference oxygen are read with .Value, so a null in any of
-                // them throws.
-                limLocal.Hodnota = (double)lim.hodnota.Value;
-                limLocal.Lehota = lim.lehota.Value;
+                // Value, deadline and reference oxygen fall back to their default when the column
+                // is null.
+                limLocal.Hodnota = (double)lim.hodnota.GetValueOrDefault();
+                limLocal.Lehota = lim.lehota.GetValueOrDefault();
                 limLocal.LehotaCas = lim.lehota_cas;
                 limLocal.Poznamka = lim.poznamka;
                 limLocal.PrveMeranie = "";
@@ -122,7 +122,7 @@ namespace neispzsyncmanual.net48
                     limLocal.PrveMeranie = string.Format("{0:dd.MM.yyyy}", lim.prve_meranie);
                 }
                 limLocal.Plyn = Globals.toChr(lim.plyn).ToString();
-                limLocal.RefO2 = (double)lim.ref_O2.Value;
+                limLocal.RefO2 = (double)lim.ref_O2.GetValueOrDefault();
                 EmisneLimity.Add(limLocal);
             }
         }
