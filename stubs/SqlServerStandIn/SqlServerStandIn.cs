@@ -123,6 +123,7 @@ namespace SqlServerStandIn
     {
         private static readonly Regex DboPrefix = new Regex(@"\[dbo\]\.", RegexOptions.IgnoreCase);
         private static readonly Regex Top = new Regex(@"^\s*SELECT\s+TOP\s*\(\s*(\d+)\s*\)", RegexOptions.IgnoreCase);
+        private static readonly Regex ConvertCall = new Regex(@"CONVERT\((\w+),\s*(\[\w+\]\.\[\w+\])\)", RegexOptions.IgnoreCase);
         private static readonly Regex BatchSplit = new Regex(@"\r?\n(?=(CREATE|ALTER|SET)\s)", RegexOptions.IgnoreCase);
 
         private readonly SqliteCommand inner = new SqliteCommand();
@@ -191,13 +192,14 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
-        /// SQLite stores a char as text.
+        /// SQLite stores a char as text, and has no CONVERT(type, column): it becomes
+        /// CAST(column AS type).
         /// </summary>
         private SqliteCommand Prepared(string text)
         {
             inner.Connection = connection.Inner;
             inner.Transaction = transaction == null ? null : transaction.Inner;
-            inner.CommandText = text;
+            inner.CommandText = ConvertCall.Replace(text, "CAST($2 AS $1)");
             foreach (SqliteParameter parameter in inner.Parameters)
             {
                 if (parameter.Value is char)

@@ -100,6 +100,38 @@ namespace neispzsync.Tests
             }
         }
 
+        /// <summary>
+        /// Empty fuel lists of a unit and of a combustion technology, and a limit stored without
+        /// value, deadline or reference oxygen, go up to the portal and come back.
+        /// </summary>
+        [Fact]
+        public void EmptyFuelListsAndLimitValuesGoUpAndComeBack()
+        {
+            using (District district = new District())
+            {
+                short rok = 2024;
+                var source = new { rok, cku = "000001", pcz = "0000001" };
+                district.QueueOperator(rok, 20m);
+                district.Insert("Miesto_znec", new { source.rok, source.cku, source.pcz, komin_id = 1, k_popis = "Komin" });
+                district.Insert("Aparat", new { source.rok, source.cku, source.pcz, apr_id = "A1", komin_id = 1, apr_popis = "Kotol", prevadzka = "A" });
+                district.Insert("apr_palivo", new { source.rok, source.cku, source.pcz, apr_id = "A1", typ_palivo = "ZP" });
+                district.Insert("technol_spal", new { source.rok, source.cku, source.pcz, tech_spal_id = "S1", komin_id = 1, nazov = "Susiaren", prevadzka = "A" });
+                district.Insert("technol_spal_detail", new { source.rok, source.cku, source.pcz, tech_spal_id = "S1", typ_palivo = "ZP" });
+                district.Insert("technol_zar", new { source.rok, source.cku, source.pcz, tech_zar_id = "Z1" });
+                district.Insert("technol_zar_cast", new { source.rok, source.cku, source.pcz, tech_zar_id = "Z1", id_cast = 1 });
+                district.Insert("technol_zar_emlimit", new { source.rok, source.cku, source.pcz, tech_zar_id = "Z1", id_cast = 1, id_limit = 1, hodnota = DBNull.Value, lehota = DBNull.Value, ref_O2 = DBNull.Value });
+
+                district.PublishQueuedOperator(rok, 5);
+                district.Exchange().UploadData();
+                JObject report = JObject.Parse(File.ReadAllText(Path.Combine(district.Portal, "uploads", "102_N_1.json")));
+                Assert.Equal(0.0, (double)report.SelectToken("Prevadzkovatelia[0].Zdroje[0].TechnologickeZariadenia[0].TechZarCasti[0].EmisneLimity[0].Hodnota"));
+
+                district.Exchange().LoadData();
+                Assert.Equal("", district.Scalar("SELECT palivo_el FROM web_apr_palivo WHERE apr_id = 'A1'"));
+                Assert.Equal("", district.Scalar("SELECT palivo_el FROM web_technol_spal_detail WHERE tech_spal_id = 'S1'"));
+            }
+        }
+
         [Fact]
         public void UploadDataRefusedByThePortalLeavesTheQueue()
         {
