@@ -110,18 +110,18 @@ namespace neispzsync.net48
 		/// </summary>
 		public void LoadFromDB(OkresDBDataContext linq, int rok, string cku, string pcz)
 		{
-			IQueryable<Aparat> query = from Aparat in linq.Aparats where Aparat.rok == rok && Aparat.cku == cku && Aparat.pcz == pcz && Aparat.komin_id == Cislo select Aparat;
+			IQueryable<Aparat> aparaty = from Aparat in linq.Aparats where Aparat.rok == rok && Aparat.cku == cku && Aparat.pcz == pcz && Aparat.komin_id == Cislo select Aparat;
 			SpalovacieJednotky = new ObservableCollection<SpalovaciaJednotka>();
-			foreach (Aparat item in query)
+			foreach (Aparat aparat in aparaty)
 			{
 				SpalovaciaJednotka spalovaciaJednotka = new SpalovaciaJednotka();
-				spalovaciaJednotka.CisloSJ = item.apr_id;
-				spalovaciaJednotka.DruhSJ = item.typ_apr.ToString();
-				spalovaciaJednotka.Pocet = item.p_apr;
-				spalovaciaJednotka.Nazov = item.apr_popis;
-				spalovaciaJednotka.Poznamka = item.ou_pozn;
-				spalovaciaJednotka.JeVPrev = item.prevadzka == 'A';
-				if (!item.dat_prev.HasValue)
+				spalovaciaJednotka.CisloSJ = aparat.apr_id;
+				spalovaciaJednotka.DruhSJ = aparat.typ_apr.ToString();
+				spalovaciaJednotka.Pocet = aparat.p_apr;
+				spalovaciaJednotka.Nazov = aparat.apr_popis;
+				spalovaciaJednotka.Poznamka = aparat.ou_pozn;
+				spalovaciaJednotka.JeVPrev = aparat.prevadzka == 'A';
+				if (!aparat.dat_prev.HasValue)
 				{
 					// A missing date is stored as the fixed text 01.01.1900 rather than left
 					// empty, so later code always gets a dd.MM.yyyy string.
@@ -129,73 +129,73 @@ namespace neispzsync.net48
 				}
 				else
 				{
-					spalovaciaJednotka.DatPrev = string.Format("{0:dd.MM.yyyy}", item.dat_prev);
+					spalovaciaJednotka.DatPrev = string.Format("{0:dd.MM.yyyy}", aparat.dat_prev);
 				}
-				if (!item.dat_pov.HasValue)
+				if (!aparat.dat_pov.HasValue)
 				{
 					spalovaciaJednotka.DatPov = "01.01.1900";
 				}
 				else
 				{
-					spalovaciaJednotka.DatPov = string.Format("{0:dd.MM.yyyy}", item.dat_pov);
+					spalovaciaJednotka.DatPov = string.Format("{0:dd.MM.yyyy}", aparat.dat_pov);
 				}
-				spalovaciaJednotka.Prieduch = item.prieduch;
-				spalovaciaJednotka.TypSpal = item.typ_spal.ToString();
-				spalovaciaJednotka.PrevHodiny = Globals.toDbl(item.prev_hodiny);
+				spalovaciaJednotka.Prieduch = aparat.prieduch;
+				spalovaciaJednotka.TypSpal = aparat.typ_spal.ToString();
+				spalovaciaJednotka.PrevHodiny = Globals.toDbl(aparat.prev_hodiny);
 				// Each unit loads its own children while the outer query is still being
 				// enumerated.
 				spalovaciaJednotka.LoadFromDB(linq, rok, cku, pcz);
 				SpalovacieJednotky.Add(spalovaciaJednotka);
 			}
-			IQueryable<technol_spal> query2 = from technol_spal in linq.technol_spals where technol_spal.rok == rok && technol_spal.cku == cku && technol_spal.pcz == pcz && technol_spal.komin_id == Cislo select technol_spal;
+			IQueryable<technol_spal> technolSpaly = from technol_spal in linq.technol_spals where technol_spal.rok == rok && technol_spal.cku == cku && technol_spal.pcz == pcz && technol_spal.komin_id == Cislo select technol_spal;
 			TechnologieSpal = new ObservableCollection<TechnologiaSpal>();
-			foreach (technol_spal item2 in query2)
+			foreach (technol_spal technolSpal in technolSpaly)
 			{
 				TechnologiaSpal technologiaSpal = new TechnologiaSpal();
-				technologiaSpal.CisloTechSpal = item2.tech_spal_id;
-				technologiaSpal.DruhTech = item2.druh_tech.ToString();
-				technologiaSpal.Pocet = item2.p_tech;
-				technologiaSpal.Nazov = item2.nazov;
-				technologiaSpal.Poznamka = item2.ou_pozn;
-				technologiaSpal.JeVPrev = item2.prevadzka == 'A';
-				if (!item2.dat_prev.HasValue)
+				technologiaSpal.CisloTechSpal = technolSpal.tech_spal_id;
+				technologiaSpal.DruhTech = technolSpal.druh_tech.ToString();
+				technologiaSpal.Pocet = technolSpal.p_tech;
+				technologiaSpal.Nazov = technolSpal.nazov;
+				technologiaSpal.Poznamka = technolSpal.ou_pozn;
+				technologiaSpal.JeVPrev = technolSpal.prevadzka == 'A';
+				if (!technolSpal.dat_prev.HasValue)
 				{
 					technologiaSpal.DatPrev = "01.01.1900";
 				}
 				else
 				{
-					technologiaSpal.DatPrev = string.Format("{0:dd.MM.yyyy}", item2.dat_prev);
+					technologiaSpal.DatPrev = string.Format("{0:dd.MM.yyyy}", technolSpal.dat_prev);
 				}
-				if (!item2.dat_pov.HasValue)
+				if (!technolSpal.dat_pov.HasValue)
 				{
 					technologiaSpal.DatPov = "01.01.1900";
 				}
 				else
 				{
-					technologiaSpal.DatPov = string.Format("{0:dd.MM.yyyy}", item2.dat_pov);
+					technologiaSpal.DatPov = string.Format("{0:dd.MM.yyyy}", technolSpal.dat_pov);
 				}
-				technologiaSpal.Prieduch = item2.prieduch;
-				technologiaSpal.TypSpal = item2.typ_spal.ToString();
-				technologiaSpal.PrevHodiny = Globals.toDbl(item2.prev_hodiny);
+				technologiaSpal.Prieduch = technolSpal.prieduch;
+				technologiaSpal.TypSpal = technolSpal.typ_spal.ToString();
+				technologiaSpal.PrevHodiny = Globals.toDbl(technolSpal.prev_hodiny);
 				technologiaSpal.LoadFromDB(linq, rok, cku, pcz);
 				TechnologieSpal.Add(technologiaSpal);
 			}
-			IQueryable<apr_odluc> query3 = from apr_odluc in linq.apr_odlucs where apr_odluc.rok == rok && apr_odluc.cku == cku && apr_odluc.pcz == pcz && apr_odluc.komin_id == Cislo select apr_odluc;
+			IQueryable<apr_odluc> aprOdlucovace = from apr_odluc in linq.apr_odlucs where apr_odluc.rok == rok && apr_odluc.cku == cku && apr_odluc.pcz == pcz && apr_odluc.komin_id == Cislo select apr_odluc;
 			Odlucovace = new ObservableCollection<Odlucovac>();
-			foreach (apr_odluc item3 in query3)
+			foreach (apr_odluc aprOdluc in aprOdlucovace)
 			{
 				Odlucovac odlucovac = new Odlucovac();
-				odlucovac.CisloOdl = item3.cislo_odl;
-				odlucovac.Nazov = item3.nazov;
-				odlucovac.Popis = item3.popis;
-				odlucovac.Poznamka = item3.ou_pozn;
+				odlucovac.CisloOdl = aprOdluc.cislo_odl;
+				odlucovac.Nazov = aprOdluc.nazov;
+				odlucovac.Popis = aprOdluc.popis;
+				odlucovac.Poznamka = aprOdluc.ou_pozn;
 				// TypCasti marks the source table: "E" for apr_odluc rows, "T" for tech_odluc
 				// rows. Both kinds end up in the same Odlucovace list.
 				odlucovac.TypCasti = "E";
-				odlucovac.TypOdl = item3.odl_id.ToString();
-				if (item3.typ_zapoj.HasValue)
+				odlucovac.TypOdl = aprOdluc.odl_id.ToString();
+				if (aprOdluc.typ_zapoj.HasValue)
 				{
-					odlucovac.TypZapoj = item3.typ_zapoj.ToString();
+					odlucovac.TypZapoj = aprOdluc.typ_zapoj.ToString();
 				}
 				else
 				{
@@ -204,28 +204,28 @@ namespace neispzsync.net48
 				odlucovac.LoadFromDB(linq, rok, cku, pcz);
 				Odlucovace.Add(odlucovac);
 			}
-			IQueryable<tech_odluc> query4 = from tech_odluc in linq.tech_odlucs where tech_odluc.rok == rok && tech_odluc.cku == cku && tech_odluc.pcz == pcz && tech_odluc.komin_id == Cislo select tech_odluc;
+			IQueryable<tech_odluc> techOdlucovace = from tech_odluc in linq.tech_odlucs where tech_odluc.rok == rok && tech_odluc.cku == cku && tech_odluc.pcz == pcz && tech_odluc.komin_id == Cislo select tech_odluc;
 			// This list is not cleared again, so technology separators are added after the unit
 			// separators.
-			foreach (tech_odluc item4 in query4)
+			foreach (tech_odluc techOdluc in techOdlucovace)
 			{
-				Odlucovac odlucovac2 = new Odlucovac();
-				odlucovac2.CisloOdl = item4.cislo_odl;
-				odlucovac2.Nazov = item4.nazov;
-				odlucovac2.Popis = item4.popis;
-				odlucovac2.Poznamka = item4.ou_pozn;
-				odlucovac2.TypCasti = "T";
-				odlucovac2.TypOdl = item4.odl_id.ToString();
-				if (item4.typ_zapoj.HasValue)
+				Odlucovac techOdlucovac = new Odlucovac();
+				techOdlucovac.CisloOdl = techOdluc.cislo_odl;
+				techOdlucovac.Nazov = techOdluc.nazov;
+				techOdlucovac.Popis = techOdluc.popis;
+				techOdlucovac.Poznamka = techOdluc.ou_pozn;
+				techOdlucovac.TypCasti = "T";
+				techOdlucovac.TypOdl = techOdluc.odl_id.ToString();
+				if (techOdluc.typ_zapoj.HasValue)
 				{
-					odlucovac2.TypZapoj = item4.typ_zapoj.ToString();
+					techOdlucovac.TypZapoj = techOdluc.typ_zapoj.ToString();
 				}
 				else
 				{
-					odlucovac2.TypZapoj = string.Empty;
+					techOdlucovac.TypZapoj = string.Empty;
 				}
-				odlucovac2.LoadFromDB(linq, rok, cku, pcz);
-				Odlucovace.Add(odlucovac2);
+				techOdlucovac.LoadFromDB(linq, rok, cku, pcz);
+				Odlucovace.Add(techOdlucovac);
 			}
 		}
 	}

@@ -159,12 +159,12 @@ namespace neispzsyncmanual.net48
     /// </summary>
     public void LoadFromDB(OkresDBDataContext linq, int rok, string cku, string pcz)
     {
-      var query1 = from tv in linq.tech_vypocets
+      var vypocty = from tv in linq.tech_vypocets
                    where tv.rok == rok && tv.cku == cku && tv.pcz == pcz && tv.tech_id == this.CisloTech
                    select tv;
       this.TechVypocty = new ObservableCollection<TechVypocet>();
       TechVypocet vypocet;
-      foreach (var v in query1)
+      foreach (var v in vypocty)
       {
         vypocet = new TechVypocet();
         // ObjemPlynu is created first because the gas-volume fields below are written into it.
@@ -197,12 +197,12 @@ namespace neispzsyncmanual.net48
         this.TechVypocty.Add(vypocet);
       }
 
-      var query2 = from to in linq.tech_opers
+      var operacie = from to in linq.tech_opers
                    where to.rok == rok && to.cku == cku && to.pcz == pcz && to.tech_id == this.CisloTech
                    select to;
       this.TechOperacie = new ObservableCollection<TechOper>();
       TechOper oper;
-      foreach (var o in query2)
+      foreach (var o in operacie)
       {        
         oper = new TechOper();
         oper.IdPor = o.id_por;
@@ -210,13 +210,13 @@ namespace neispzsyncmanual.net48
         this.TechOperacie.Add(oper);
       }
 
-      var query3 = from vo in linq.voc_jedns
+      var vocJednotky = from vo in linq.voc_jedns
                    where vo.rok == rok && vo.cku == cku && vo.pcz == pcz && vo.tech_id == this.CisloTech
                    select vo;
       // Always created, even with no matching row, so InsertToDB can check KodCinnosti without a
       // null test. With several rows, the last one read wins.
       this.TechVoc = new TechVoc();
-      foreach (var v in query3)
+      foreach (var v in vocJednotky)
       {       
         this.TechVoc.KodCinnosti = v.kod_cin;
         this.TechVoc.MenKapacita = Globals.toDbl(v.prah_spotreba);
@@ -228,11 +228,11 @@ namespace neispzsyncmanual.net48
         this.TechVoc.IdLimit = Globals.toShrt(v.id_limit);
       }
 
-      var query4 = from tc in linq.tech_cstanicas
+      var cStanice = from tc in linq.tech_cstanicas
                    where tc.rok == rok && tc.cku == cku && tc.pcz == pcz && tc.tech_id == this.CisloTech
                    select tc;
       this.TechCStanica = new TechCStanica();
-      foreach (var t in query4)
+      foreach (var t in cStanice)
       {      
         // Nullable recirculation flags become empty strings rather than the text of a null.
         this.TechCStanica.Recirk1 = "";
@@ -246,11 +246,11 @@ namespace neispzsyncmanual.net48
         this.TechCStanica.NadrzObjem = Globals.toDbl(t.nadrz_objem);
       }
 
-      var query5 = from td in linq.tech_ds
+      var detailyDS = from td in linq.tech_ds
                    where td.rok == rok && td.cku == cku && td.pcz == pcz && td.tech_id == this.CisloTech
                    select td;
       this.TechDS = new TechDS();
-      foreach (var t in query5)
+      foreach (var t in detailyDS)
       {      
         this.TechDS.Objem = t.objem;
         this.TechDS.Obrat = t.obrat;
@@ -268,13 +268,13 @@ namespace neispzsyncmanual.net48
           this.TechDS.TypZar = t.typ_zar.ToString();
       }
 
-      var query6 = from ts in linq.tech_spalovnas
+      var spalovne = from ts in linq.tech_spalovnas
                    where ts.rok == rok && ts.cku == cku && ts.pcz == pcz && ts.tech_id == this.CisloTech
                    select ts;
       // Druh is set only inside the loop, so with no row it stays null and InsertToDB skips the
       // incinerator.
       this.TechSpalovna = new TechSpalovna();
-      foreach (var ts in query6)
+      foreach (var ts in spalovne)
       {        
         this.TechSpalovna.SposobSpal = ts.sp_spal;
         this.TechSpalovna.TeplotaSpal = Globals.toDbl(ts.teplota);
