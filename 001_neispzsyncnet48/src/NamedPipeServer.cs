@@ -38,13 +38,13 @@ namespace neispzsync.net48
 			{
 				// Read and write access is granted to the well-known Everyone group, so any local
 				// account can connect.
-				NTAccount nTAccount = new SecurityIdentifier(WellKnownSidType.WorldSid, null).Translate(typeof(NTAccount)) as NTAccount;
+				NTAccount everyone = new SecurityIdentifier(WellKnownSidType.WorldSid, null).Translate(typeof(NTAccount)) as NTAccount;
 				string pipeName = "neispzsync";
 				PipeSecurity pipeSecurity = new PipeSecurity();
-				pipeSecurity.SetAccessRule(new PipeAccessRule(nTAccount.ToString(), PipeAccessRights.ReadWrite, AccessControlType.Allow));
+				pipeSecurity.SetAccessRule(new PipeAccessRule(everyone.ToString(), PipeAccessRights.ReadWrite, AccessControlType.Allow));
 				// Message mode lets IsMessageComplete mark the end of a request. -1 allows the
 				// maximum number of server instances.
-				namedPipeServerStream = new NamedPipeServerStream(pipeName, PipeDirection.InOut, -1, PipeTransmissionMode.Message, PipeOptions.None, 1024, 1024, pipeSecurity, HandleInheritability.None);
+				namedPipeServerStream = new NamedPipeServerStream(pipeName, PipeDirection.InOut, -1, PipeTransmissionMode.Message, PipeOptions.None, BUFFER_SIZE, BUFFER_SIZE, pipeSecurity, HandleInheritability.None);
 				NeisDataExchange.LogToFile("Named pipe server neispzsync bol uspesne vytvoreny.");
 				while (true)
 				{
@@ -53,15 +53,13 @@ namespace neispzsync.net48
 					try
 					{
 						string text = string.Empty;
-						byte[] array = new byte[1024];
-						int num;
+						byte[] buffer = new byte[BUFFER_SIZE];
 						do
 						{
-							num = 1024;
-							namedPipeServerStream.Read(array, 0, num);
+							namedPipeServerStream.Read(buffer, 0, BUFFER_SIZE);
 							// The whole buffer is decoded and trailing NULs trimmed. This relies on
 							// the buffer starting zeroed and the request fitting in one read.
-							text += Encoding.Unicode.GetString(array).TrimEnd('\0');
+							text += Encoding.Unicode.GetString(buffer).TrimEnd('\0');
 						}
 						while (!namedPipeServerStream.IsMessageComplete);
 						// While automatic sync is active the reply is "1" and nothing is blocked.

@@ -198,7 +198,7 @@ namespace neispzsync.net48
 
         private static void startNamedPipeServer()
         {
-            NamedPipeServer exchange = new NamedPipeServer();
+            NamedPipeServer pipeServer = new NamedPipeServer();
         }
 
 
