@@ -445,13 +445,7 @@ namespace neispzsync.net48
                 if (kateg != null)
                 {
                     par.Kategorizacia = kateg.kateg_kod;
-                    int? tmp_i;
-                    if (spalzar.kat_id == null)
-                        tmp_i = null;
-                    else
-                        tmp_i = (int)spalzar.kat_id;
-                    int? maxtmp_i = 500;
-                    if (tmp_i > maxtmp_i)
+                    if (spalzar.kat_id > 500)
                     {
                         int index;
                         // For kat_id above 500, the last ".2" is removed from the category code,
@@ -500,13 +494,7 @@ namespace neispzsync.net48
                 if (kateg != null)
                 {
                     par.Kategorizacia = kateg.kateg_kod;
-                    int? tmp_i;
-                    if (techzar.kat_id == null)
-                        tmp_i = null;
-                    else
-                        tmp_i = (int)techzar.kat_id;
-                    int? maxtmp_i = 500;
-                    if (tmp_i > maxtmp_i)
+                    if (techzar.kat_id > 500)
                     {
                         int index;
                         // This trims the same way as for combustion equipment: ".2" above kat_id

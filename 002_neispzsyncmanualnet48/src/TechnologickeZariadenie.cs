@@ -112,7 +112,7 @@ namespace neispzsyncmanual.net48
                 limLocal.ZlSkupId = lim.zl_skup_id;
                 // Value, deadline and reference oxygen fall back to their default when the column
                 // is null.
-                limLocal.Hodnota = (double)lim.hodnota.GetValueOrDefault();
+                limLocal.Hodnota = lim.hodnota.GetValueOrDefault();
                 limLocal.Lehota = lim.lehota.GetValueOrDefault();
                 limLocal.LehotaCas = lim.lehota_cas;
                 limLocal.Poznamka = lim.poznamka;
@@ -122,7 +122,7 @@ namespace neispzsyncmanual.net48
                     limLocal.PrveMeranie = string.Format("{0:dd.MM.yyyy}", lim.prve_meranie);
                 }
                 limLocal.Plyn = Globals.toChr(lim.plyn).ToString();
-                limLocal.RefO2 = (double)lim.ref_O2.GetValueOrDefault();
+                limLocal.RefO2 = lim.ref_O2.GetValueOrDefault();
                 EmisneLimity.Add(limLocal);
             }
         }
