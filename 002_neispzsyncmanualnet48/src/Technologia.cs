@@ -168,7 +168,7 @@ namespace neispzsyncmanual.net48
       {
         vypocet = new TechVypocet();
         // ObjemPlynu is created first because the gas-volume fields below are written into it.
-        vypocet.ObjemPlynu = new ObjemPlynu(); // 9.11.2020 bol tu bug
+        vypocet.ObjemPlynu = new ObjemPlynu();
         vypocet.VypPor = v.vyp_por;        
         vypocet.CisloMV = v.komin_id;
         vypocet.Popis = v.popis;
