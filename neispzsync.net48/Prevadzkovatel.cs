@@ -251,10 +251,10 @@ namespace neispzsync.net48
                 {
                     // .Value throws if any of these nullable columns is null.
                     aZdroj.PrevHodiny = zdroj_skl.prev_hodiny.Value;
-                    aZdroj.ObratBenzin = (double)zdroj_skl.obrat_benzin.Value;
+                    aZdroj.ObratBenzin = zdroj_skl.obrat_benzin.Value;
                     aZdroj.EmisieCO2Spal = (double)zdroj_skl.emisia_co2_spal.Value;
                     aZdroj.EmisieCO2Tech = (double)zdroj_skl.emisia_co2_tech.Value;
-                    aZdroj.Mocovina = (double)zdroj_skl.mocovina.Value;
+                    aZdroj.Mocovina = zdroj_skl.mocovina.Value;
                     aZdroj.JeVNAP = zdroj_skl.nap == 'A';
                     aZdroj.Havaria = zdroj_skl.havaria == 'A';
                 }

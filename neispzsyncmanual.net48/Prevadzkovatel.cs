@@ -242,10 +242,10 @@ namespace neispzsyncmanual.net48
                 foreach (ZDROJ_SKL zdroj_skl in zdroje_skl)
                 {
                     newZdroj.PrevHodiny = zdroj_skl.prev_hodiny.Value;
-                    newZdroj.ObratBenzin = (double)zdroj_skl.obrat_benzin.Value;
+                    newZdroj.ObratBenzin = zdroj_skl.obrat_benzin.Value;
                     newZdroj.EmisieCO2Spal = (double)zdroj_skl.emisia_co2_spal.Value;
                     newZdroj.EmisieCO2Tech = (double)zdroj_skl.emisia_co2_tech.Value;
-                    newZdroj.Mocovina = (double)zdroj_skl.mocovina.Value;
+                    newZdroj.Mocovina = zdroj_skl.mocovina.Value;
                     newZdroj.JeVNAP = (zdroj_skl.nap == 65); // hodnota 65 je 'A'
                     newZdroj.Havaria = (zdroj_skl.havaria == 'A');
                 }

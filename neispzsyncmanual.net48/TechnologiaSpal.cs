@@ -137,7 +137,7 @@ namespace neispzsyncmanual.net48
                 }
                 else
                 {
-                    detailLocal.Ucinnost = (double)detail.ucinnost.Value;
+                    detailLocal.Ucinnost = detail.ucinnost.Value;
                 }
                 Detaily.Add(detailLocal);
             }
